@@ -1,0 +1,35 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            // The message is rendered once with the configured format provider; properties not in
+            // the template are not written.
+            var lvlMsg = logEvent.RenderMessage(_formatProvider);
+
+            // Only Error maps to an error entry, with the exception when present. Fatal, Warning,
+            // Debug and Verbose all fall to Warn, so a fatal event is logged as a warning.
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+                PluginContext.Log.Error(lvlMsg, logEvent.Exception);
+            else if (logEvent.Level == LogEventLevel.Error)
+                PluginContext.Log.Error(lvlMsg);
+            else if (logEvent.Level == LogEventLevel.Information)
+                PluginContext.Log.Info(lvlMsg);
+            else
+                PluginContext.Log.Warn(lvlMsg);
+        }
+    }
+}
