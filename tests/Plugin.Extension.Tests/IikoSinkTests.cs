@@ -1,0 +1,33 @@
+using System;
+using System.Globalization;
+using System.IO;
+using Serilog;
+using Xunit;
+
+namespace Plugin.Extension.Tests
+{
+    public class IikoSinkTests
+    {
+        [Fact]
+        public void EventsReachHostLogAtMappedLevel()
+        {
+            var output = new StringWriter();
+            Console.SetOut(output);
+            using (var logger = new LoggerConfiguration().WriteTo.IikoSink(new CultureInfo("ru-RU")).CreateLogger())
+            {
+                logger.Information("Sum {Sum}", 12.5);
+                logger.Warning("Printer slow");
+                logger.Error(new InvalidOperationException("declined"), "Payment failed");
+                logger.Error("No reply");
+            }
+
+            Assert.Equal(new[]
+            {
+                "INFO Sum 12,5",
+                "WARN Printer slow",
+                "ERROR Payment failed System.InvalidOperationException: declined",
+                "ERROR No reply",
+            }, output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        }
+    }
+}
