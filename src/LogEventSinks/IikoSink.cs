@@ -20,11 +20,11 @@ namespace Plugin.Extension.LogEventSinks
             // the template are not written.
             var lvlMsg = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error maps to an error entry, with the exception when present. Fatal, Warning,
-            // Debug and Verbose all fall to Warn, so a fatal event is logged as a warning.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal map to an error entry, with the exception when present. Warning,
+            // Debug and Verbose all fall to Warn.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(lvlMsg, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(lvlMsg);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(lvlMsg);

@@ -19,6 +19,7 @@ namespace Plugin.Extension.Tests
                 logger.Warning("Printer slow");
                 logger.Error(new InvalidOperationException("declined"), "Payment failed");
                 logger.Error("No reply");
+                logger.Fatal(new TimeoutException("no reply"), "Till down");
             }
 
             Assert.Equal(new[]
@@ -27,6 +28,7 @@ namespace Plugin.Extension.Tests
                 "WARN Printer slow",
                 "ERROR Payment failed System.InvalidOperationException: declined",
                 "ERROR No reply",
+                "ERROR Till down System.TimeoutException: no reply",
             }, output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
     }
