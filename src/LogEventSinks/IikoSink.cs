@@ -18,18 +18,18 @@ namespace Plugin.Extension.LogEventSinks
         {
             // The message is rendered once with the configured format provider; properties not in
             // the template are not written.
-            var lvlMsg = logEvent.RenderMessage(_formatProvider);
+            var message = logEvent.RenderMessage(_formatProvider);
 
             // Error and Fatal map to an error entry, with the exception when present. Warning,
             // Debug and Verbose all fall to Warn.
             if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
-                PluginContext.Log.Error(lvlMsg, logEvent.Exception);
+                PluginContext.Log.Error(message, logEvent.Exception);
             else if (logEvent.Level >= LogEventLevel.Error)
-                PluginContext.Log.Error(lvlMsg);
+                PluginContext.Log.Error(message);
             else if (logEvent.Level == LogEventLevel.Information)
-                PluginContext.Log.Info(lvlMsg);
+                PluginContext.Log.Info(message);
             else
-                PluginContext.Log.Warn(lvlMsg);
+                PluginContext.Log.Warn(message);
         }
     }
 }
